@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using PelvoBex;
+using Xunit;
+
+public class NumericAlgorithmTests
+{
+    NumericAlgorithm algorithm = new NumericAlgorithm();
+    List<double> numbers = new List<double> { 9, 2, 4, 1 };
+
+    [Fact]
+    public void Mean()
+    {
+        Assert.Equal(4, algorithm.Mean(numbers));
+    }
+
+    [Fact]
+    public void EmptyListGivesZeroAndNullThrows()
+    {
+        Assert.Equal(0.0, algorithm.Mean(new List<double>()));
+        Assert.Throws<ArgumentNullException>(() => algorithm.Mean(null));
+    }
+}
