@@ -48,7 +48,12 @@ namespace PelvoBex
 
         public double Sum(List<double> sequence)
         {
-            return 0.0;
+            double total = 0.0;
+            sequence.ForEach(delegate(double num)
+            {
+                total += num;
+            });
+            return total;
         }
         
     }

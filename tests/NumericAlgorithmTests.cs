@@ -20,4 +20,10 @@ public class NumericAlgorithmTests
         Assert.Equal(0.0, algorithm.Mean(new List<double>()));
         Assert.Throws<ArgumentNullException>(() => algorithm.Mean(null));
     }
+
+    [Fact]
+    public void Sum()
+    {
+        Assert.Equal(16, algorithm.Sum(numbers));
+    }
 }
