@@ -38,7 +38,17 @@ namespace PelvoBex
 
         public double Median(List<double> sequence)
         {
-            return 0.0;
+            List<double> sorted = new List<double>(sequence);
+            sorted.Sort();
+            int middle = sorted.Count / 2;
+            if (sorted.Count % 2 == 0)
+            {
+                return (sorted[middle - 1] + sorted[middle]) / 2;
+            }
+            else
+            {
+                return sorted[middle];
+            }
         }
 
         public double Variance(List<double> sequence)

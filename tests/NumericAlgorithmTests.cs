@@ -26,4 +26,11 @@ public class NumericAlgorithmTests
     {
         Assert.Equal(16, algorithm.Sum(numbers));
     }
+
+    [Fact]
+    public void Median()
+    {
+        Assert.Equal(3, algorithm.Median(numbers));
+        Assert.Equal(4, algorithm.Median(new List<double> { 9, 2, 4 }));
+    }
 }
