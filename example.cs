@@ -2,7 +2,7 @@
 using PelvoBex;
 
 NumericAlgorithm algorithm = new NumericAlgorithm();
-List<double> numbers = new List<double> { 9, 2, 4, 1 };
+List<double> numbers = [9, 2, 4, 1];
 Console.WriteLine("Sum: " + algorithm.Sum(numbers));
 Console.WriteLine("Mean: " + algorithm.Mean(numbers));
 Console.WriteLine("Median: " + algorithm.Median(numbers));

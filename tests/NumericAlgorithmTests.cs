@@ -6,7 +6,7 @@ using Xunit;
 public class NumericAlgorithmTests
 {
     NumericAlgorithm algorithm = new NumericAlgorithm();
-    List<double> numbers = new List<double> { 9, 2, 4, 1 };
+    List<double> numbers = [9, 2, 4, 1];
 
     [Fact]
     public void Mean()
@@ -17,7 +17,7 @@ public class NumericAlgorithmTests
     [Fact]
     public void EmptyListGivesZeroAndNullThrows()
     {
-        Assert.Equal(0.0, algorithm.Mean(new List<double>()));
+        Assert.Equal(0.0, algorithm.Mean([]));
         Assert.Throws<ArgumentNullException>(() => algorithm.Mean(null));
     }
 
@@ -31,6 +31,6 @@ public class NumericAlgorithmTests
     public void Median()
     {
         Assert.Equal(3, algorithm.Median(numbers));
-        Assert.Equal(4, algorithm.Median(new List<double> { 9, 2, 4 }));
+        Assert.Equal(4, algorithm.Median([9, 2, 4]));
     }
 }
