@@ -53,7 +53,11 @@ namespace PelvoBex
 
         public double Variance(List<double> sequence)
         {
-            return 0.0;
+            double mean = Mean(sequence);
+            return Mean(sequence.ConvertAll(delegate(double num)
+            {
+                return (num - mean) * (num - mean);
+            }));
         }
 
         public double Sum(List<double> sequence)

@@ -18,6 +18,7 @@ public class NumericAlgorithmTests
     public void EmptyListGivesZeroAndNullThrows()
     {
         Assert.Equal(0.0, algorithm.Mean([]));
+        Assert.Equal(0.0, algorithm.Variance([]));
         Assert.Throws<ArgumentNullException>(() => algorithm.Mean(null));
     }
 
@@ -32,5 +33,11 @@ public class NumericAlgorithmTests
     {
         Assert.Equal(3, algorithm.Median(numbers));
         Assert.Equal(4, algorithm.Median([9, 2, 4]));
+    }
+
+    [Fact]
+    public void Variance()
+    {
+        Assert.Equal(9.5, algorithm.Variance(numbers));
     }
 }
